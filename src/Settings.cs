@@ -48,9 +48,6 @@ public class Settings : MonoBehaviour
         float delay = 0.5f;
         for (int i = 0; i < animated.Length; i++)
         {
-            // ScaleFrom animates from zero to the current scale, so the scale is set to one first;
-            // the recorded scale only matters for buttons whose designed scale is not one.
-            animated[i].transform.localScale = Vector3.one;
             iTween.ScaleFrom(animated[i], iTween.Hash("x", 0, "y", 0, "time", 0.5f, "delay", delay, "easeType", iTween.EaseType.spring));
             // Buttons pop in one after another: the first starts at 0.5s, then 0.75s, 1.0s and so
             // on.
