@@ -6,7 +6,7 @@ public class Settings : MonoBehaviour
     public GameObject soundbtn, mg;
     public Text audtxt;
     public GameObject[] animated;
-    private Vector3[] initvalues;
+    private Vector3[] initscales;
 
     public Image blackbg;
     public GameObject board;
@@ -24,19 +24,19 @@ public class Settings : MonoBehaviour
 
         // The first enable records each button's designed scale; later enables put it back,
         // because CloseAnim leaves every button at scale zero.
-        if (initvalues == null)
+        if (initscales == null)
         {
-            initvalues = new Vector3[animated.Length];
+            initscales = new Vector3[animated.Length];
             for (int i = 0; i < animated.Length; i++)
             {
-                initvalues[i] = animated[i].transform.localScale;
+                initscales[i] = animated[i].transform.localScale;
             }
         }
         else
         {
             for (int i = 0; i < animated.Length; i++)
             {
-                animated[i].transform.localScale = initvalues[i];
+                animated[i].transform.localScale = initscales[i];
             }
         }
 
