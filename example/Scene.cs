@@ -20,7 +20,7 @@ public class Scene
         settings.blackbg = new Image();
         settings.board = new GameObject();
         settings.animated = new[] { new GameObject(), new GameObject() };
-        settings.animated[1].transform.localScale = new Vector3 { x = 0.8f, y = 0.8f, z = 1 };
+        settings.animated[1].transform.localScale = new Vector3 { x = 0.8f, y = 0.8f };
         foreach (var arg in args.Prepend("open"))
         {
             switch (arg)

@@ -7,9 +7,9 @@ namespace UnityEngine;
 
 public struct Vector3
 {
-    public float x, y, z;
+    public float x, y;
     public static Vector3 zero;
-    public static Vector3 one = new Vector3 { x = 1, y = 1, z = 1 };
+    public static Vector3 one = new Vector3 { x = 1, y = 1 };
 }
 public struct Color
 {

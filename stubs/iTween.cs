@@ -8,7 +8,7 @@ public class iTween
     public enum EaseType { easeOutBack, spring, easeInBack }
     public static Hashtable Hash(params object[] args)
     {
-        var hash = new Hashtable(StringComparer.OrdinalIgnoreCase);
+        var hash = new Hashtable();
         for (int i = 0; i < args.Length; i += 2)
         {
             hash[args[i]] = args[i + 1];
